@@ -1,0 +1,7 @@
+namespace Verse
+{
+    public class Thing
+    {
+        public ThingDef def;
+    }
+}
