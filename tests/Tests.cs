@@ -15,6 +15,7 @@ public class IngredientRecordSimpleTests
         Assert.True(record.SatisfiedBy(new Thing { def = def }));
         Assert.False(record.SatisfiedBy(new ThingDef { label = "steel" }));
         Assert.Same(def, record.GetThingRequest().def);
+        Assert.Same(def, record.GetAnyMatchingThingDef());
         Assert.Equal("Requires 1x Steel", record.GetSummary());
         Assert.Equal("(1x steel)", record.ToString());
     }
