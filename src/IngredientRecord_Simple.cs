@@ -2,14 +2,12 @@ namespace Verse
 {
     public class IngredientRecord_Simple : IngredientRecord
     {
-        // Fields
         private ThingDef thingDef;
         /// <summary>
         /// Stays one when no quantity is set.
         /// </summary>
         private int count = 1;
 
-        // Methods
         public override int Count
         {
             get
